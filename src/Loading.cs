@@ -19,11 +19,11 @@ public class Loading :  MonoBehaviour
         GUI.DrawTexture(new Rect(Screen.width / 2 - Screen.width / 8, Screen.height / 2 - Screen.height / 12, Screen.width / 4, Screen.height / 6), backgroundText, ScaleMode.StretchToFill, true, 1f);
 
         // OnGUI runs on every GUI event, so this check repeats until the new scene loads.
-        basszadmeg();
+        LoadSavedScene();
 
     }
 
-    public void basszadmeg()
+    public void LoadSavedScene()
     {
         // A missing key reads as 0, and any value outside 1 to 4 loads nothing, so the loading
         // screen stays up.
